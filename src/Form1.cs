@@ -99,9 +99,9 @@ namespace sysavik._0
                                 {
                                     MessageBox.Show("Nastala chyba!" + Environment.NewLine + "Příkaz se nepřidal", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
-                                // Returning here drops the whole file. Nothing from it is written
-                                // to the output table, including lines already translated. The
-                                // user has to convert the file again after the command is added.
+                                // Returning here drops this pass over the file. Nothing from it is
+                                // written to the output table, including lines already translated.
+                                // The add-row form converts the file again once the command is added.
                                 return;
                             }
                         }
@@ -196,6 +196,13 @@ namespace sysavik._0
 
         private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
+            // Mono ends an edit of the new-row line before it commits that row, so the edit is
+            // handled once the row is committed.
+            if (dataGridView1.Rows[e.RowIndex].IsNewRow)
+            {
+                BeginInvoke(new Action(() => { if (!dataGridView1.Rows[e.RowIndex].IsNewRow) dataGridView1_CellEndEdit(sender, e); }));
+                return;
+            }
             // Cells that were never edited hold null. They are set to empty text, or to false for
             // the checkbox, so the ToString and Convert.ToBoolean calls below cannot fail.
             if (dataGridView1.Rows[e.RowIndex].Cells[0].Value == null)
