@@ -19,8 +19,6 @@ namespace sysavik._0
             }
             foreach (string radek in File.ReadAllLines(cesta))
             {
-                if (radek.Length == 0)
-                    continue;
                 string[] pole = radek.Split(',');
                 data.Add(new MyRow(pole[0], pole[1], pole[2], Convert.ToBoolean(pole[3])));
             }
