@@ -78,8 +78,7 @@ namespace sysavik._0
                             // The converter signals an unknown command by throwing an exception
                             // whose message has the form "Pridat|<command>". The part before the
                             // bar is the marker, and the part after it fills the add-row form. Any
-                            // other exception is swallowed, and that line is left out of the
-                            // output.
+                            // other exception is reported, and that line is left out of the output.
                             if (x.Message.Split('|')[0] == "Pridat")
                             {
                                 // The reader is closed before the add-row form opens, because the
@@ -99,10 +98,15 @@ namespace sysavik._0
                                 {
                                     MessageBox.Show("Nastala chyba!" + Environment.NewLine + "Příkaz se nepřidal", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 }
+                                frm.Dispose();
                                 // Returning here drops this pass over the file. Nothing from it is
                                 // written to the output table, including lines already translated.
                                 // The add-row form converts the file again once the command is added.
                                 return;
+                            }
+                            else
+                            {
+                                MessageBox.Show("Nastala chyba!" + Environment.NewLine + jmenoSouboru + ", řádek " + i + " se nepřevedl." + Environment.NewLine + x.Message, "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                         }
                 }
@@ -124,7 +128,7 @@ namespace sysavik._0
                 vytvorCestu(true);
             }
             // The header check runs only while maZahlavi is false. Once a non-empty target has
-            // been seen, the flag stays true for later files in this session.
+            // been seen, the flag stays true until another output file is chosen.
             if (!maZahlavi)
             {
                 MaZahlavi();
@@ -144,9 +148,12 @@ namespace sysavik._0
             par.Clear();
             foreach (MyRow myRow in Data)
             {
-                // Dictionary.Add throws on a duplicate key. Every Prikaz in Data must therefore be
-                // unique, the empty string included. Otherwise the rebuild stops partway and
-                // leaves the lookup tables incomplete.
+                // Dictionary.Add throws on a duplicate key, so a Prikaz listed twice, the empty
+                // string included, keeps the translations of its first row.
+                if (slovnik1.ContainsKey(myRow.Prikaz))
+                {
+                    continue;
+                }
                 slovnik1.Add(myRow.Prikaz, myRow.Preklad1);
                 slovnik2.Add(myRow.Prikaz, myRow.Preklad2);
                 if (myRow.Ma_Parametr)
@@ -275,6 +282,7 @@ namespace sysavik._0
                     if (result == DialogResult.OK)
                     {
                         this.cesta = saveFileDialog1.FileName;
+                        this.maZahlavi = false;
                     }
 
                     // When opened during a conversion, cancelling repeats the dialog, recursively,
@@ -390,6 +398,11 @@ namespace sysavik._0
                 {
                     foreach (DataGridViewRow item in dataGridView1.SelectedRows)
                     {
+                        // The grid's empty new-row line has no entry in Data and cannot be removed.
+                        if (item.IsNewRow)
+                        {
+                            continue;
+                        }
                         // Each row is removed from Data at its grid index before it leaves the
                         // grid. This keeps positions in Data and the grid matching.
                         Data.RemoveAt(item.Index);

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 namespace sysavik._0.Tests
@@ -56,6 +58,24 @@ namespace sysavik._0.Tests
             return form;
         }
 
+        // Types the file name into the next file dialog that opens and confirms it, as the user would.
+        static void VyberSoubor(string soubor)
+        {
+            Timer casovac = new Timer { Interval = 100 };
+            casovac.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog == null)
+                {
+                    return;
+                }
+                casovac.Stop();
+                dialog.ActiveControl.Text = soubor;
+                dialog.AcceptButton.PerformClick();
+            };
+            casovac.Start();
+        }
+
         string Log(string jmeno, string obsah)
         {
             File.WriteAllText(Path.Combine(slozka, jmeno), obsah);
@@ -65,12 +85,16 @@ namespace sysavik._0.Tests
         [Fact]
         public void SavedDatabaseLoadsBackUnchanged()
         {
-            Form1 form = Okno(Tabulka());
+            List<MyRow> data = Tabulka();
+            // Two rows without a command, as the grid's new-row line can leave them.
+            data.Add(new MyRow("", "", "", false));
+            data.Add(new MyRow("", "", "", false));
+            Form1 form = Okno(data);
             form.ulozdata("zaloha.csv");
 
             List<MyRow> nactena = new LocDBCon().getData("zaloha.csv");
 
-            Assert.Equal(15, nactena.Count);
+            Assert.Equal(17, nactena.Count);
             Assert.Equal(new[] { "controls_repeat_ext", "O", "opakuj ", "False" }, Pole(nactena[5]));
             Assert.Equal(new[] { "NUM", "", "", "True" }, Pole(nactena[6]));
             Assert.Equal(new[] { "statement", "(", "(;", "False" }, Pole(nactena[3]));
@@ -99,6 +123,13 @@ namespace sysavik._0.Tests
                 "a.log,2,SL,start;vlevo_vbok;",
                 "b.log,0,S,start;",
             }, File.ReadAllLines(Path.Combine(slozka, "out.csv")));
+
+            // A new output chosen with Soubor > Uložit do... gets its own header.
+            VyberSoubor(Path.Combine(slozka, "novy.csv"));
+            form.vytvorCestu(false);
+            form.spustZnovu(b, "b.log");
+
+            Assert.Equal(new[] { "Soubor,Řádek,Překlad1,Překlad2", "b.log,0,S,start;" }, File.ReadAllLines(Path.Combine(slozka, "novy.csv")));
         }
 
         [Fact]
