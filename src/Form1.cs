@@ -56,10 +56,10 @@ namespace sysavik._0
             button1.Enabled = true;
         }
 
-        public void spustZnovu(string s, string jmenoSouboru)
+        public void spustZnovu(string cestaSouboru, string jmenoSouboru)
         {
             List<string> prikazHodnoty = new List<string>();
-            StreamReader sr = new StreamReader(s);
+            StreamReader sr = new StreamReader(cestaSouboru);
             try
             {
                 // Splitting on '\n' alone leaves a trailing '\r' on each line from a CRLF file.
@@ -73,21 +73,21 @@ namespace sysavik._0
                         {
                             prikazHodnoty.Add(new kod(data[i], par, slovnik1, slovnik2, jmenoSouboru, i).vypis());
                         }
-                        catch (Exception x)
+                        catch (Exception ex)
                         {
                             // The converter signals an unknown command by throwing an exception
                             // whose message has the form "Pridat|<command>". The part before the
                             // bar is the marker, and the part after it fills the add-row form. Any
                             // other exception is reported, and that line is left out of the output.
-                            if (x.Message.Split('|')[0] == "Pridat")
+                            if (ex.Message.Split('|')[0] == "Pridat")
                             {
                                 // The reader is closed before the add-row form opens, because the
                                 // form receives the same log path. The later Dispose in the
                                 // finally block runs on an already closed reader, which
                                 // StreamReader allows.
                                 sr.Close();
-                                FrmAddRow frm = new FrmAddRow(this, s, jmenoSouboru);
-                                frm.textBox1.Text = x.Message.Split('|')[1];
+                                FrmAddRow frm = new FrmAddRow(this, cestaSouboru, jmenoSouboru);
+                                frm.textBox1.Text = ex.Message.Split('|')[1];
                                 frm.button1.DialogResult = DialogResult.OK;
                                 frm.ShowDialog();
                                 if (frm.DialogResult == DialogResult.OK)
@@ -106,7 +106,7 @@ namespace sysavik._0
                             }
                             else
                             {
-                                MessageBox.Show("Nastala chyba!" + Environment.NewLine + jmenoSouboru + ", řádek " + i + " se nepřevedl." + Environment.NewLine + x.Message, "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                MessageBox.Show("Nastala chyba!" + Environment.NewLine + jmenoSouboru + ", řádek " + i + " se nepřevedl." + Environment.NewLine + ex.Message, "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                             }
                         }
                 }
