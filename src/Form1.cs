@@ -113,8 +113,7 @@ namespace sysavik._0
             }
             finally
             {
-                if (sr != null)
-                    sr.Dispose();
+                sr.Dispose();
             }
             // An output file must be chosen before the table is saved. vytvorCestu(true) keeps
             // reopening the dialog until one is picked.
