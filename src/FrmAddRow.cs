@@ -6,14 +6,14 @@ namespace sysavik._0
     public partial class FrmAddRow : Form
     {
         Form1 form;
-        string cesta;
+        string cestaSouboru;
         string jmenoSouboru;
 
-        public FrmAddRow(Form1 form, string cesta, string jmenoSouboru)
+        public FrmAddRow(Form1 form, string cestaSouboru, string jmenoSouboru)
         {
             InitializeComponent();
             this.form = form;
-            this.cesta = cesta;
+            this.cestaSouboru = cestaSouboru;
             this.jmenoSouboru = jmenoSouboru;
         }
 
@@ -23,7 +23,7 @@ namespace sysavik._0
             form.aktualizujDataGW();
             // The log file was left unconverted when the command was missing, so it is converted
             // again with the new command.
-            form.spustZnovu(cesta, jmenoSouboru);
+            form.spustZnovu(cestaSouboru, jmenoSouboru);
         }
     }
 }
